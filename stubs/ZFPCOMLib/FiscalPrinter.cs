@@ -217,9 +217,10 @@ namespace ZFPCOMLib
 				Print("SUBTOTAL", subtotal);
 			if (doprint != 0 && amount != 0)
 				Print(dopercents != 0 ? $"DISCOUNT {Quantity(discount)}%" : "DISCOUNT", -amount);
+			var total = Round(groups.Sum(group => receipt.TaxGroups[group]));
 			if (dodisplay != 0)
-				Show("SUBTOTAL", Money(subtotal - amount));
-			return Round(subtotal - amount);
+				Show("SUBTOTAL", Money(total));
+			return total;
 		}
 
 		int Pay(double sum, byte type, bool noChange, byte changeType, bool exactSum = false)

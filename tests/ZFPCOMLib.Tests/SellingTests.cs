@@ -79,12 +79,18 @@ namespace ZFPCOMLib.Tests
 				Assert.Equal(0, printer.CloseBon());
 			});
 			Assert.Contains($"    ab{Environment.NewLine}        cd{Environment.NewLine}[LOGO", printed);
+			printer.OpenBonWithEJ(1, "", 0);
+			printer.PrintText("ef", 0);
+			printer.CloseBon();
+			var journal = Printer.Output(() => printer.ReportEJ());
+			Assert.Contains("    ab", journal);
+			Assert.DoesNotContain("ef", journal);
 			printer.OpenFiscalBon(1, "", 0, 0);
 			printer.SellFree("TEA", 1, 2, 1, 0);
 			printer.CloseBonInCash();
 			var duplicate = Printer.Output(() => printer.PrintDuplicate());
 			Assert.StartsWith("DUPLICATE", duplicate);
-			Assert.Contains("FISCAL RECEIPT 2", duplicate);
+			Assert.Contains("FISCAL RECEIPT 3", duplicate);
 		}
 
 		[Fact]

@@ -417,7 +417,7 @@ namespace ZFPCOMLib
 		public extern virtual int FormatBarcode([In][MarshalAs(UnmanagedType.BStr)] string format);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(129)]
-		public extern virtual int PrintBarcode([In][MarshalAs(UnmanagedType.BStr)] string data, [In] byte type);
+		public extern virtual int PrintBarcode([In][MarshalAs(UnmanagedType.BStr)] string barcode, [In] byte type);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(130)]
 		public extern virtual int SetLineWidth([In] int width);
@@ -426,7 +426,7 @@ namespace ZFPCOMLib
 		public extern virtual int SetPrintMode([In] uint mode);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(132)]
-		public extern virtual int OpenTillEx([In] sbyte till);
+		public extern virtual int OpenTillEx([In] sbyte mode);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(133)]
 		public extern virtual int OpenSerialPort();

@@ -105,7 +105,7 @@ namespace ZFPCOMLib
 			return 0;
 		}
 
-		// Job 1: connect.
+		// Connect.
 		public void Setup(ushort wCom, uint baud, ushort retries, uint retryWait) => (comPort, comBaud, this.retries, this.retryWait) = (wCom, baud, retries, retryWait);
 		public void Setup2(byte wCom, int baud, int retries, int retryWait) => Setup(wCom, (uint)baud, (ushort)retries, (uint)retryWait);
 		public uint FindFirstFPCOM() { comPort = port; return port; }
@@ -127,7 +127,7 @@ namespace ZFPCOMLib
 			return 0;
 		}
 
-		// Job 2: fiscal receipt.
+		// Fiscal receipt.
 		int Open(byte oper, string passwd, bool fiscal, bool journal)
 		{
 			if (receipt != null)
@@ -290,7 +290,7 @@ namespace ZFPCOMLib
 		public object GetCurrentBonInfo() => receipt;
 		public int GetBonNumber() => receiptNumber;
 
-		// Job 3: invoice.
+		// Invoice.
 		public int SetInvoiceNumbersRangeEU(string startNum, string lastNum) => ulong.TryParse(startNum, out var start) && ulong.TryParse(lastNum, out var last) ? Ok((invoices.Next, invoices.Last) = (start, last)) : BadValue;
 		public object GetInvoiceNextNumberEU() => invoices;
 
@@ -307,7 +307,7 @@ namespace ZFPCOMLib
 			return 0;
 		}
 
-		// Job 4: free text and paper.
+		// Free text and paper.
 		public int OpenBon(byte oper, string passwd) => OpenBonWithEJ(oper, passwd, 1);
 		public int OpenBonWithEJ(byte oper, string passwd, int hasEJ) => Open(oper, passwd, false, hasEJ != 0);
 		public int PrintText(string text, int align) => Print(align == 1 ? text.PadLeft((width + text.Length) / 2) : align == 2 ? text.PadLeft(width) : text);
@@ -329,12 +329,12 @@ namespace ZFPCOMLib
 			return Print("DUPLICATE");
 		}
 
-		// Job 5: barcodes.
+		// Barcodes.
 		public int EnableBarcode(sbyte enable) => Ok(barcodes = enable != 0);
 		public int FormatBarcode(string format) => Ok(barcodeFormat = format);
 		public int PrintBarcode(string barcode, byte type) => barcodes ? Print($"[BARCODE {type} {barcodeFormat} {barcode}]") : BarcodeOff;
 
-		// Job 6: cash drawer and cash in/out.
+		// Cash drawer and cash in/out.
 		public int OpenTill() => Print("[DRAWER OPENED]");
 		public int OpenTillEx(sbyte mode) => Print($"[DRAWER OPENED {mode}]");
 		public int OfficialSums(byte num, string passwd, byte type, double sum) => OfficialSumsEx(num, passwd, type, sum, null);
@@ -361,7 +361,7 @@ namespace ZFPCOMLib
 		public object GetDailyOfficialIncomes() => day;
 		public object GetDailyOfficialExpenses() => day;
 
-		// Job 7: articles and departments.
+		// Articles and departments.
 		public int SetArticleInfo(ushort num, string name, double price, byte taxgrp) => SetArticleInfo2(num, name, price, taxgrp, 0);
 		public int SetArticleInfoEx(ushort num, string name, double price, byte taxgrp, ushort department) => SetArticleInfo2(num, name, price, taxgrp, department);
 		public int SetArticleInfo2(uint num, string name, double price, byte taxgrp, ushort department) => Ok(articles[num] = new Article { Name = name, Price = price, TaxGroup = taxgrp, Department = department });
@@ -370,14 +370,14 @@ namespace ZFPCOMLib
 		public int SetDepartment(ushort number, string name, byte taxgrp) => Ok(departments[number] = new Item { Name = name, TaxGroup = taxgrp });
 		public object GetDepartment(ushort number) => departments.TryGetValue(number, out var department) ? department : null;
 
-		// Job 8: operators and payment types.
+		// Operators and payment types.
 		public int SetOperatorUserPass(byte oper, string name, string passwd) => Ok((Op(oper).Name, Op(oper).Password) = (name, passwd));
 		public object GetOperatorUserPass(byte oper) => Find(oper);
 		public int SetPayType(byte type, string line) => type < PayTypeCount ? Ok(payTypes.Names[type] = line) : BadValue;
 		public int SetPayTypeEU(byte type, string line, double exchRate) => type < PayTypeCount ? Ok((payTypes.Names[type], payTypes.ExchangeRates[type]) = (line, exchRate)) : BadValue;
 		public object GetPayTypes() => payTypes;
 
-		// Job 9: header and settings.
+		// Header and settings.
 		public int SetClicheLine(byte num, string text) => Ok(cliche[num] = text);
 		public string GetClicheLine(byte num) => cliche[num];
 		public int UpdateClicheKE(byte mode, string password) => password == servicePassword ? Ok(clicheMode = mode) : WrongPassword;
@@ -392,12 +392,12 @@ namespace ZFPCOMLib
 		public int SetEJMode(int bShort) => Ok(parameters.ShortEJ = bShort);
 		public int GetEJMode() => parameters.ShortEJ;
 
-		// Job 10: clock.
+		// Clock.
 		public int SetDateTime(DateTime datetime) => Ok(clock = datetime - DateTime.Now);
 		public int SetLocalDateTime() => Ok(clock = TimeSpan.Zero);
 		public DateTime GetDateTime() => Now;
 
-		// Job 11: fiscal set-up, each change a special record of the fiscal memory.
+		// Fiscal set-up, each change a special record of the fiscal memory.
 		int Special(string text)
 		{
 			records.Add(new FiscalRecord { Date = Now, Text = text });
@@ -463,7 +463,7 @@ namespace ZFPCOMLib
 		public string GetFactoryNumber() => factoryNumber;
 		public string GetFiscalNumber() => fiscalNumber;
 
-		// Job 12: reports.
+		// Reports.
 		void PrintTotals(Totals totals)
 		{
 			for (var group = 0; group < 8; group++)
@@ -554,7 +554,7 @@ namespace ZFPCOMLib
 		public object GetLastFiscalReportData() => records.LastOrDefault(record => record.Totals != null);
 		public int GetFreeFiscalSpace() => FiscalMemorySize - records.Count;
 
-		// Job 13: day and operator totals, status.
+		// Day and operator totals, status.
 		public object GetDailySums() => day;
 		public object GetDailyInfo() => day;
 		public object GetDailyPayments() => day;
@@ -569,20 +569,20 @@ namespace ZFPCOMLib
 		public object GetOperatorChangeEU(byte oper) => Find(oper);
 		public object GetStatus() => new Status { PortOpen = portOpen, ReceiptOpen = receipt != null, Fiscal = fiscal };
 
-		// Job 14: customer display.
+		// Customer display.
 		public int Display(string line) => Show(line, line.Length > 20 ? line.Substring(20) : "");
 		public int DisplayLine1(string line) => Show(line, display[1]);
 		public int DisplayLine2(string line) => Show(display[0], line);
 		public int DisplayClear() => Show("", "");
 		public int DisplayDateTime() => Show(Now.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture), Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture));
 
-		// Job 15: scale link.
+		// Scale link.
 		public int EnableCommGS(sbyte enable, ushort device_no) => Ok((scale, scaleDevice) = (enable != 0, device_no));
 		public int SetSpeedGS(sbyte speed) => Ok(scaleSpeed = speed);
 		public int LoadScaleProtocolGS(string protocol) => Ok(scaleProtocol = protocol);
 		public string GetVersionGS() => scale ? $"GS DEVICE {scaleDevice} SPEED {scaleSpeed} PROTOCOL {scaleProtocol}" : null;
 
-		// Job 16: raw commands and errors; a command is a method's name and its arguments, separated by ';'.
+		// Raw commands and errors; a command is a method's name and its arguments, separated by ';'.
 		public string SendCommandDirect(string cmd)
 		{
 			var parts = cmd.Split(';');
